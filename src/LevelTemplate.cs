@@ -1,0 +1,16 @@
+using System.Runtime.Serialization;
+using ProtoBuf;
+using System.Runtime.CompilerServices;
+
+namespace SimonSquared.Online.DataContracts
+{
+    /// <summary>
+    /// Only Shapes is on the wire; other members added here stay local unless marked DataMember.
+    /// </summary>
+    [DataContract(Namespace = "")]
+    public class LevelTemplate
+    {
+        [DataMember]
+        public ShapeData[] Shapes { get; set; }
+    }
+}
