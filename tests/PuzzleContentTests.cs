@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Runtime.Serialization;
 using System.Text;
 using Xunit;
@@ -31,9 +32,8 @@ namespace SimonSquared.Online.DataContracts.Tests
                 var shape = puzzle.LevelTemplate.Shapes[i];
                 Assert.Equal(shapes[i].TilePositions, shape.TilePositions);
                 Assert.Equal((shapes[i].OffsetX, shapes[i].OffsetY), (shape.OffsetX, shape.OffsetY));
-                Assert.Equal((deformations[i].ShapeIndex, deformations[i].Transformation), (puzzle.Deformations[i].ShapeIndex, puzzle.Deformations[i].Transformation));
             }
-            Assert.Equal(deformations.Length, puzzle.Deformations.Count);
+            Assert.Equal(deformations.Select(d => (d.ShapeIndex, d.Transformation)), puzzle.Deformations.Select(d => (d.ShapeIndex, d.Transformation)));
         }
 
         [Fact]
@@ -52,7 +52,7 @@ namespace SimonSquared.Online.DataContracts.Tests
             var back = Wire.DataContractRoundTrip(new ScoreboardDto { RoundsPlayed = 4, Scores = scores });
 
             Assert.Equal(4, back.RoundsPlayed);
-            Assert.Equal(new[] { ("Ada", 120), ("Grace", 95) }, new[] { (back.Scores[0].PlayerName, back.Scores[0].Score), (back.Scores[1].PlayerName, back.Scores[1].Score) });
+            Assert.Equal(new[] { ("Ada", 120), ("Grace", 95) }, back.Scores.Select(s => (s.PlayerName, s.Score)));
         }
 
         [Fact]
