@@ -1,4 +1,3 @@
-using ProtoBuf;
 using System.Runtime.Serialization;
 
 namespace SimonSquared.Online.DataContracts

@@ -1,6 +1,4 @@
 using System.Runtime.Serialization;
-using ProtoBuf;
-using System.Runtime.CompilerServices;
 
 namespace SimonSquared.Online.DataContracts
 {

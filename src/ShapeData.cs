@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using ProtoBuf;
 
 namespace SimonSquared.Online.DataContracts
 {
